@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the members that src/ calls.
+// Stand-in for the Unity engine: only what src/ and example/Host.cs use.
 using System;
 using System.Collections;
 using System.Reflection;
